@@ -1,0 +1,4 @@
+public class Actions
+{
+    public delegate void VoidVoid();
+}

@@ -1,0 +1,3 @@
+// Stands in for the Unity engine.
+namespace UnityEngine { public class MonoBehaviour { } }
+namespace UnityEngine.UI { }
