@@ -8,7 +8,6 @@ namespace GoogleMobileAds.Api
 
         public void LoadAd(AdRequest request, string adUnitId) { this.adUnitId = adUnitId; }
         public bool IsLoaded() { return adUnitId != null; }
-
         public void Show() { System.Console.WriteLine("Showing ad unit " + adUnitId); adUnitId = null; }
     }
 
