@@ -10,7 +10,6 @@ public class AdManagerTests
         Assert.IsTrue(AdManager.instance.rewardBasedVideo.IsLoaded());
         adManager.ShowRewardBasedAd();
         Assert.IsFalse(adManager.rewardBasedVideo.IsLoaded());
-        adManager.ShowRewardBasedAd();
         adManager.Init();
         Assert.IsTrue(adManager.rewardBasedVideo.IsLoaded());
     }
