@@ -1,4 +1,4 @@
-// Does Unity's part: starts AdManager, then shows its ad as a button would.
+// Does Unity's part: starts AdManager, then shows its ad.
 using System.Reflection;
 
 public static class Example

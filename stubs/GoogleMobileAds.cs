@@ -4,16 +4,34 @@ namespace GoogleMobileAds.Api
     public class RewardBasedVideoAd
     {
         public static RewardBasedVideoAd Instance = new RewardBasedVideoAd();
-        string adUnitId;
+        bool loaded;
 
-        public void LoadAd(AdRequest request, string adUnitId) { this.adUnitId = adUnitId; }
-        public bool IsLoaded() { return adUnitId != null; }
-        public void Show() { System.Console.WriteLine("Showing ad unit " + adUnitId); adUnitId = null; }
+        public void LoadAd(AdRequest request, string adUnitId)
+        {
+            loaded = true;
+        }
+
+        public bool IsLoaded()
+        {
+            return loaded;
+        }
+
+        public void Show()
+        {
+            System.Console.WriteLine("Showing ad");
+            loaded = false;
+        }
     }
 
     public class AdRequest
     {
-        public class Builder { public AdRequest Build() { return new AdRequest(); } }
+        public class Builder
+        {
+            public AdRequest Build()
+            {
+                return new AdRequest();
+            }
+        }
     }
 
     public class AdFailedToLoadEventArgs { }
